@@ -539,14 +539,13 @@ namespace GarlaRex
 		#region IComparable Members
 
 		/// <summary>
-		/// Orders by name with the culture-sensitive String.CompareTo. A non-Almacen argument
-		/// throws InvalidCastException. A null name on this instance throws NullReferenceException,
-		/// while a null name on the other instance sorts first.
+		/// Orders by name with the culture-sensitive String.Compare. A non-Almacen argument
+		/// throws InvalidCastException. A null name sorts first, and any instance follows null.
 		/// </summary>
 		public int CompareTo(object valor)
 		{
 			Almacen obj = (Almacen)valor;
-			return this.NombreAlmacen.CompareTo(obj.NombreAlmacen);
+			return obj == null ? 1 : string.Compare(this.NombreAlmacen, obj.NombreAlmacen);
 		}
 
 		#endregion

@@ -364,13 +364,13 @@ namespace GarlaRex
 		#region IComparable Members
 
 		/// <summary>
-		/// Culture-sensitive comparison by name. A non-Ciudad argument throws, a null name here
-		/// throws, and a null name on the other instance sorts first.
+		/// Culture-sensitive comparison by name. A non-Ciudad argument throws, a null name sorts
+		/// first, and any instance follows null.
 		/// </summary>
 		public int CompareTo(object valor)
 		{
 			Ciudad obj = (Ciudad)valor;
-			return this.NombreCiudad.CompareTo(obj.NombreCiudad);
+			return obj == null ? 1 : string.Compare(this.NombreCiudad, obj.NombreCiudad);
 		}
 
 		#endregion

@@ -300,13 +300,13 @@ namespace GarlaRex
 		#region IComparable Members
 
 		/// <summary>
-		/// A non-Departamento argument throws. A null name on this instance throws, and a null name
-		/// on the other instance sorts first.
+		/// A non-Departamento argument throws. A null name sorts first, and any instance follows
+		/// null.
 		/// </summary>
 		public int CompareTo(object valor)
 		{
 			Departamento obj = (Departamento)valor;
-			return this.NombreDepartamento.CompareTo(obj.NombreDepartamento);
+			return obj == null ? 1 : string.Compare(this.NombreDepartamento, obj.NombreDepartamento);
 		}
 
 		#endregion

@@ -522,12 +522,12 @@ namespace GarlaRex
 		/// <param name="valor">Valor a comparar</param>
 		public int CompareTo(object valor)    
 		{
-			// The cast throws InvalidCastException when valor is not an Empresa. When valor is
-			// null, the obj.NombreEmpresa access throws NullReferenceException.
+			// The cast throws InvalidCastException when valor is not an Empresa. Any instance
+			// follows a null valor.
 			Empresa obj = (Empresa)valor;
-			// String.CompareTo is culture-sensitive. It throws when this NombreEmpresa is null; a
-			// null NombreEmpresa on obj sorts first, since any string compares greater than null.
-			return NombreEmpresa.CompareTo(obj.NombreEmpresa);
+			// String.Compare is culture-sensitive. A null NombreEmpresa on either side sorts first,
+			// since any string compares greater than null.
+			return obj == null ? 1 : String.Compare(NombreEmpresa, obj.NombreEmpresa);
 		}
 		#endregion
 	}

@@ -268,13 +268,13 @@ namespace GarlaRex
         }
 
         /// <summary>
-        /// Requires a non-null EventoRadian argument with a non-null NombreEventoRadian on this
-        /// object; the string comparison is culture-sensitive.
+        /// Requires an EventoRadian argument; a null argument or name sorts first, and the string
+        /// comparison is culture-sensitive.
         /// </summary>
         public int CompareTo(Object valor)
         {
             EventoRadian objeto = (EventoRadian)valor;
-            return this.NombreEventoRadian.CompareTo(objeto.NombreEventoRadian);
+            return objeto == null ? 1 : String.Compare(this.NombreEventoRadian, objeto.NombreEventoRadian);
         }
     }
 }

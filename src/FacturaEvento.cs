@@ -534,14 +534,13 @@ public class FacturaEvento : IEntity, IComparable
         }
         /// <summary>
         /// Orders by NombreTercero with culture-sensitive string comparison. Passing anything other
-        /// than a FacturaEvento throws InvalidCastException, and passing null or an instance whose
-        /// own NombreTercero is null throws NullReferenceException; a null NombreTercero on the
-        /// other object sorts as smaller.
+        /// than a FacturaEvento throws InvalidCastException; null, or a null NombreTercero on either
+        /// object, sorts as smaller.
         /// </summary>
         public int CompareTo(object valor)
         {
             FacturaEvento val_FacturaEvento = (FacturaEvento)valor;
-            return this.NombreTercero.CompareTo(val_FacturaEvento.NombreTercero);
+            return val_FacturaEvento == null ? 1 : String.Compare(this.NombreTercero, val_FacturaEvento.NombreTercero);
         }
 
 }

@@ -214,13 +214,13 @@ namespace GarlaRex
 
         /// <summary>
         /// The argument must be a Lista; anything else makes the cast throw InvalidCastException. A
-        /// null NombreLista on this instance throws NullReferenceException, while a null name on
-        /// the argument sorts before any text. The comparison is culture-sensitive.
+        /// null argument or a null NombreLista sorts before any text. The comparison is
+        /// culture-sensitive.
         /// </summary>
         public int CompareTo(object valor)
         {
             Lista item = (Lista)valor;
-            return NombreLista.CompareTo(item.NombreLista);
+            return item == null ? 1 : string.Compare(NombreLista, item.NombreLista);
         }
         #endregion
     }

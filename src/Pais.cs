@@ -180,13 +180,13 @@ namespace GarlaRex
         }
 
         /// <summary>
-        /// A non-Pais argument throws InvalidCastException, and a null NombrePais on this instance
-        /// throws NullReferenceException. The comparison is culture-sensitive.
+        /// A non-Pais argument throws InvalidCastException, and a null argument or NombrePais sorts
+        /// first. The comparison is culture-sensitive.
         /// </summary>
         public int CompareTo(object valor)
         {
             Pais item = (Pais)valor;
-            return NombrePais.CompareTo(item.NombrePais);
+            return item == null ? 1 : string.Compare(NombrePais, item.NombrePais);
         }
         #endregion
     }

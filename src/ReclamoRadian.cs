@@ -235,11 +235,11 @@ public class ReclamoRadian : IEntity, IComparable
 	/// <param name="valor"> Valor a comparar </param>
 	public int CompareTo(object valor) 
 	{ 
-		// The argument must be a ReclamoRadian, or the cast throws InvalidCastException. This
-		// object's NombreReclamoRadian must be non-null, or the call throws
-		// NullReferenceException. Ordering uses the culture-sensitive string.CompareTo.
+		// The argument must be a ReclamoRadian, or the cast throws InvalidCastException. A null
+		// argument or NombreReclamoRadian sorts first. Ordering uses the culture-sensitive
+		// string.Compare.
 		ReclamoRadian casted = (ReclamoRadian) valor;
-		return this.NombreReclamoRadian.CompareTo(
+		return casted == null ? 1 : string.Compare(this.NombreReclamoRadian,
 			casted.NombreReclamoRadian);
 	}
 

@@ -308,12 +308,11 @@ public class ResolucionFacturacion : IEntity, IComparable
 	/// <param name="valor"> Valor a comparar </param>
 	public int CompareTo(object valor) 
 	{ 
-		// The argument must be a ResolucionFacturacion, or the cast throws. This object's
-		// NombreResolucion must be non-null, or the call throws NullReferenceException. Ordering
-		// follows the culture-sensitive string comparison of the names, not the dates or the
-		// number bounds.
+		// The argument must be a ResolucionFacturacion, or the cast throws. A null argument or
+		// NombreResolucion sorts first. Ordering follows the culture-sensitive string comparison
+		// of the names, not the dates or the number bounds.
 		ResolucionFacturacion casted = (ResolucionFacturacion) valor;
-		return this.NombreResolucion.CompareTo(
+		return casted == null ? 1 : string.Compare(this.NombreResolucion,
 			casted.NombreResolucion);
 	}
 

@@ -538,10 +538,10 @@ namespace GarlaRex
 		public int CompareTo(object valor)
 		{
 			// The argument must be a Tercero. Any other type makes the cast throw
-			// InvalidCastException. Ordering follows string.CompareTo on NombreTercero, which is
-			// culture-sensitive.
+			// InvalidCastException. Ordering follows string.Compare on NombreTercero, which is
+			// culture-sensitive; a null argument or name sorts first.
 			Tercero t = (Tercero)valor;
-			return NombreTercero.CompareTo(t.NombreTercero);
+			return t == null ? 1 : string.Compare(NombreTercero, t.NombreTercero);
 		}
 	}
 

@@ -261,13 +261,13 @@ namespace GarlaRex
 		}
 
 		/// <summary>
-		/// Throws InvalidCastException for an object of another type, and NullReferenceException
-		/// when this name is null; a null name on the other side sorts first.
+		/// Throws InvalidCastException for an object of another type; a null object or name sorts
+		/// first.
 		/// </summary>
 		public int CompareTo(object valor)
 		{
             TipoDocumento comp = (TipoDocumento)valor;
-            return (NombreTipoDocumento.CompareTo(comp.NombreTipoDocumento));
+            return (comp == null ? 1 : String.Compare(NombreTipoDocumento, comp.NombreTipoDocumento));
         }
 	    
 

@@ -174,8 +174,12 @@ namespace GarlaRex.Tests
 				entidad.setAtributeValue(nombreDisplay(tipo), nombre);
 				entidades.Add(entidad);
 			}
+			// One without a name, as a row with a null name column loads it: it sorts first, and
+			// any entity follows null.
+			entidades.Add(nueva(tipo));
 			entidades.Sort();
-			Assert.Equal(new[] { "Bogotá", "Cali", "Medellín" }, entidades.ConvertAll(e => e.ToString()));
+			Assert.Equal(new[] { null, "Bogotá", "Cali", "Medellín" }, entidades.ConvertAll(e => e.ToString()));
+			Assert.True(((IComparable)entidades[0]).CompareTo(null) > 0);
 		}
 
 		[Fact]
@@ -219,13 +223,10 @@ namespace GarlaRex.Tests
 		}
 
 		[Theory, MemberData(nameof(Comparables))]
-		public void compararFallaConOtroTipoONombreNulo(Type tipo)
+		public void compararFallaConOtroTipo(Type tipo)
 		{
-			IEntity conNombre = nueva(tipo);
-			conNombre.setAtributeValue(nombreDisplay(tipo), "Cali");
-			IComparable comparable = (IComparable)conNombre;
+			IComparable comparable = (IComparable)nueva(tipo);
 			Assert.Throws<InvalidCastException>(() => comparable.CompareTo(tipo == typeof(Pais) ? new Lista() : new Pais()));
-			Assert.Throws<NullReferenceException>(() => ((IComparable)nueva(tipo)).CompareTo(conNombre));
 		}
 	}
 }
