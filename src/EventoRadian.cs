@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Runtime.CompilerServices;
 
 namespace GarlaRex
 {
     [Serializable()]
     public class EventoRadian : IEntity, IComparable
     {
-        // <FIELDS>
         public Int64? Id_EventoRadian
         {
             get
@@ -95,9 +93,8 @@ namespace GarlaRex
         private String _NombreEventoRadian = null;
         private Int32? _Usuario = null;
         private Int16? _Estado = null;
-        // </FIELDS>
 
-        public EventoRadian() : base() { }
+        public EventoRadian() { }
 
         /// <summary>
         /// Every setter call inside getEntity also raises its bSet flag, so a loaded object reports
@@ -132,7 +129,6 @@ namespace GarlaRex
         {
             switch (attribute)
             {
-                // <SWITCH>
                 case "Id_EventoRadian":
                     this.Id_EventoRadian = Convert.ToInt64(value);
                     break;
@@ -151,7 +147,6 @@ namespace GarlaRex
                 case "Estado":
                     this.Estado = Convert.ToInt16(value);
                     break;
-                // </SWITCH>
                 default:
                     // Names are matched case-sensitively; any name not listed in getCampos throws.
                     throw new Exception("Elemento no válido: " + attribute);
@@ -164,14 +159,12 @@ namespace GarlaRex
         public List<string> getCampos()
         {
             List<string> list = new List<string>();
-            // <CAMPOLIST>
             list.Add("Id_EventoRadian");
             list.Add("CodigoEmpresa");
             list.Add("CodigoEventoRadian");
             list.Add("NombreEventoRadian");
             list.Add("Usuario");
             list.Add("Estado");
-            // </CAMPOLIST>
             return list;
         }
 
@@ -182,7 +175,6 @@ namespace GarlaRex
         {
             switch (field)
             {
-                // <TYPESWITCH>
                 case "Id_EventoRadian":
                     return typeof(Int64);
                 case "CodigoEmpresa":
@@ -195,7 +187,6 @@ namespace GarlaRex
                     return typeof(Int32);
                 case "Estado":
                     return typeof(Int16);
-                // </TYPESWITCH>
                 default:
                     throw new Exception("Elemento no válido");
             }
@@ -207,14 +198,12 @@ namespace GarlaRex
         /// </summary>
         public enum Elemento
         {
-            // <ENUM>
             Id_EventoRadian,
             CodigoEmpresa,
             CodigoEventoRadian,
             NombreEventoRadian,
             Usuario,
             Estado
-            // </ENUM>
         }
 
         public static Criterio nuevoCriterio(EventoRadian.Elemento elemento, Criterio.EOperadorBinario op, object valor)
@@ -230,9 +219,7 @@ namespace GarlaRex
 
         public static string getDisplayNameA()
         {
-            string display = "NombreEventoRadian";
-
-            return display;
+            return "NombreEventoRadian";
         }
 
         public string getKeyName()
@@ -255,8 +242,6 @@ namespace GarlaRex
             textField = String.Empty;
             switch (campo)
             {
-                // <RELATIONSWITCH>
-                // </RELATIONSWITCH>
                 default:
                     return String.Empty;
             } // fin del switch
