@@ -539,8 +539,8 @@ public class FacturaEvento : IEntity, IComparable
         /// </summary>
         public int CompareTo(object valor)
         {
-            FacturaEvento val_FacturaEvento = (FacturaEvento)valor;
-            return val_FacturaEvento == null ? 1 : String.Compare(this.NombreTercero, val_FacturaEvento.NombreTercero);
+            FacturaEvento obj = (FacturaEvento)valor;
+            return obj == null ? 1 : String.Compare(this.NombreTercero, obj.NombreTercero);
         }
 
 }

@@ -23,9 +23,9 @@ public class Parametro : IEntity
 	{
 		// Every field of the returned object has its bSet flag raised, because getEntity assigns
 		// each property through its setter.
-		Parametro parametroA = new Parametro();
-		parametroA.getEntity(dr);
-		return parametroA;
+		Parametro parametro = new Parametro();
+		parametro.getEntity(dr);
+		return parametro;
 	}
 
 	/// <summary>

@@ -23,9 +23,9 @@ public class ReclamoRadian : IEntity, IComparable
 	{
 		// The returned object has all six bSet flags raised, because getEntity assigns every
 		// property.
-		ReclamoRadian reclamoRadianA = new ReclamoRadian();
-		reclamoRadianA.getEntity(dr);
-		return reclamoRadianA;
+		ReclamoRadian reclamoRadian = new ReclamoRadian();
+		reclamoRadian.getEntity(dr);
+		return reclamoRadian;
 	}
 
 	/// <summary>

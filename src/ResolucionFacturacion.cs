@@ -23,9 +23,9 @@ public class ResolucionFacturacion : IEntity, IComparable
 	{
 		// The returned object has all twelve bSet flags raised, because getEntity assigns every
 		// property through its setter.
-		ResolucionFacturacion resolucionFacturacionA = new ResolucionFacturacion();
-		resolucionFacturacionA.getEntity(dr);
-		return resolucionFacturacionA;
+		ResolucionFacturacion resolucionFacturacion = new ResolucionFacturacion();
+		resolucionFacturacion.getEntity(dr);
+		return resolucionFacturacion;
 	}
 
 	/// <summary>

@@ -224,9 +224,9 @@ namespace GarlaRex
 		/// </summary>
 		public static Tercero getObject(DataRow dr)
 		{
-			Tercero d = new Tercero();
-			d.getEntity(dr);
-			return d;
+			Tercero t = new Tercero();
+			t.getEntity(dr);
+			return t;
 		}
 
 		/// <summary>
