@@ -383,18 +383,18 @@ namespace GarlaRex
 		
 			// DBNull becomes null. Any other value must already be a boxed Int64.
 			Id_DetalleFactura = (dr["Id_DetalleFactura"] == System.DBNull.Value) ? (Int64?)null : (Int64?)dr["Id_DetalleFactura"];
-			CodigoEmpresa = (dr["CodigoEmpresa"] == System.DBNull.Value)? (String)null:(String)dr["CodigoEmpresa"];
-			Sucursal = (dr["Sucursal"] == System.DBNull.Value)? (String)null:(String)dr["Sucursal"];
-			Tipo = (dr["Tipo"] == System.DBNull.Value)? (String)null:(String)dr["Tipo"];
+			CodigoEmpresa = (dr["CodigoEmpresa"] == System.DBNull.Value)? null:(String)dr["CodigoEmpresa"];
+			Sucursal = (dr["Sucursal"] == System.DBNull.Value)? null:(String)dr["Sucursal"];
+			Tipo = (dr["Tipo"] == System.DBNull.Value)? null:(String)dr["Tipo"];
 			Numero = (dr["Numero"] == System.DBNull.Value) ? (Int64?)null : (Int64?)dr["Numero"];
 			Conteo = (dr["Conteo"] == System.DBNull.Value) ? (Int16?)null : (Int16?)dr["Conteo"];
-			TipoSoporte = (dr["TipoSoporte"] == System.DBNull.Value)? (String)null:(String)dr["TipoSoporte"];
+			TipoSoporte = (dr["TipoSoporte"] == System.DBNull.Value)? null:(String)dr["TipoSoporte"];
 			NumeroSoporte = (dr["NumeroSoporte"] == System.DBNull.Value) ? (Int64?)null : (Int64?)dr["NumeroSoporte"];
 			ConteoSoporte = (dr["ConteoSoporte"] == System.DBNull.Value) ? (Int16?)null : (Int16?)dr["ConteoSoporte"];
 			CodigoFactura = (dr["CodigoFactura"] == System.DBNull.Value) ? (Int64?)null : (Int64?)dr["CodigoFactura"];
-			CodigoProducto = (dr["CodigoProducto"] == System.DBNull.Value)? (String)null:(String)dr["CodigoProducto"];
-			DescripcionProducto = (dr["DescripcionProducto"] == System.DBNull.Value)? (String)null:(String)dr["DescripcionProducto"];
-			CodigoUnidad = (dr["CodigoUnidad"] == System.DBNull.Value)? (String)null:(String)dr["CodigoUnidad"];
+			CodigoProducto = (dr["CodigoProducto"] == System.DBNull.Value)? null:(String)dr["CodigoProducto"];
+			DescripcionProducto = (dr["DescripcionProducto"] == System.DBNull.Value)? null:(String)dr["DescripcionProducto"];
+			CodigoUnidad = (dr["CodigoUnidad"] == System.DBNull.Value)? null:(String)dr["CodigoUnidad"];
 			ValorUnitario = (dr["ValorUnitario"] == System.DBNull.Value) ? (Decimal?)null : (Decimal?)dr["ValorUnitario"];
 			Cantidad = (dr["Cantidad"] == System.DBNull.Value) ? (Decimal?)null : (Decimal?)dr["Cantidad"];
 			ValorSubTotal = (dr["ValorSubTotal"] == System.DBNull.Value) ? (Decimal?)null : (Decimal?)dr["ValorSubTotal"];

@@ -597,7 +597,6 @@ namespace GarlaRex
 		/// </summary>
 		public Factura()
 		{
-			return;
 		}
 
 		/// <summary>

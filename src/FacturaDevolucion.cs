@@ -128,15 +128,15 @@ namespace GarlaRex
 			// exactly: an Int32 column read as Int64? throws InvalidCastException instead of
 			// widening.
 			Id_FacturaDevolucion = dr["Id_FacturaDevolucion"] == DBNull.Value ? (Int64?)null : (Int64?)dr["Id_FacturaDevolucion"];
-			CodigoEmpresa = dr["CodigoEmpresa"] == DBNull.Value ? (String)null : (String)dr["CodigoEmpresa"];
-			Sucursal = dr["Sucursal"] == DBNull.Value ? (String)null : (String)dr["Sucursal"];
-			Tipo = dr["Tipo"] == DBNull.Value ? (String)null : (String)dr["Tipo"];
+			CodigoEmpresa = dr["CodigoEmpresa"] == DBNull.Value ? null : (String)dr["CodigoEmpresa"];
+			Sucursal = dr["Sucursal"] == DBNull.Value ? null : (String)dr["Sucursal"];
+			Tipo = dr["Tipo"] == DBNull.Value ? null : (String)dr["Tipo"];
 			Numero = dr["Numero"] == DBNull.Value ? (Int64?)null : (Int64?)dr["Numero"];
 			CodigoDevolucion = dr["CodigoDevolucion"] == DBNull.Value ? (Int64?)null : (Int64?)dr["CodigoDevolucion"];
-			Tipofactura = dr["Tipofactura"] == DBNull.Value ? (String)null : (String)dr["Tipofactura"];
+			Tipofactura = dr["Tipofactura"] == DBNull.Value ? null : (String)dr["Tipofactura"];
 			Numerofactura = dr["Numerofactura"] == DBNull.Value ? (Int64?)null : (Int64?)dr["Numerofactura"];
-			CUFEFactura = dr["CUFEFactura"] == DBNull.Value ? (String)null : (String)dr["CUFEFactura"];
-			TipoRespaldo = dr["TipoRespaldo"] == DBNull.Value ? (String)null : (String)dr["TipoRespaldo"];
+			CUFEFactura = dr["CUFEFactura"] == DBNull.Value ? null : (String)dr["CUFEFactura"];
+			TipoRespaldo = dr["TipoRespaldo"] == DBNull.Value ? null : (String)dr["TipoRespaldo"];
 			NumeroRespaldo = dr["NumeroRespaldo"] == DBNull.Value ? (Int64?)null : (Int64?)dr["NumeroRespaldo"];
 			Usuario = dr["Usuario"] == DBNull.Value ? (Int32?)null : (Int32?)dr["Usuario"];
 			Estado = dr["Estado"] == DBNull.Value ? (Int16?)null : (Int16?)dr["Estado"];

@@ -149,10 +149,8 @@ namespace GarlaRex
             NombreTipoDocumento = (dr["NombreTipoDocumento"] == System.DBNull.Value ? null : (System.String)dr["NombreTipoDocumento"]);
             Consecutivo = (dr["Consecutivo"] != System.DBNull.Value ? ((Nullable<System.Int64>)dr["Consecutivo"]) : null);
             Prefijo = (dr["Prefijo"] == System.DBNull.Value ? null : (System.String)dr["Prefijo"]);
-            // The explicit null cast gives both branches of the conditional the same nullable
-            // type.
-            Usuario = (dr["Usuario"] != System.DBNull.Value ? ((Nullable<System.Int32>)dr["Usuario"]) : (Nullable<System.Int32>)null);
-            Estado = (dr["Estado"] != System.DBNull.Value ? ((Nullable<System.Int16>)dr["Estado"]) : (Nullable<System.Int16>)null);
+            Usuario = (dr["Usuario"] != System.DBNull.Value ? ((Nullable<System.Int32>)dr["Usuario"]) : null);
+            Estado = (dr["Estado"] != System.DBNull.Value ? ((Nullable<System.Int16>)dr["Estado"]) : null);
 		}
 
 		/// <summary>
