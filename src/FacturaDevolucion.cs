@@ -7,7 +7,7 @@ namespace GarlaRex
 	[Serializable]
 	public class FacturaDevolucion: IEntity
 	{
-		#region Atributtes 
+		#region Properties
 		
 		public Int64? Id_FacturaDevolucion 
 		{
@@ -94,7 +94,7 @@ namespace GarlaRex
 		public bool bSetUsuario = false;
 		public bool bSetEstado = false;		
 		#endregion
-		#region Attributes
+		#region Fields
 		private Int64? _Id_FacturaDevolucion = null;
 		private String _CodigoEmpresa = null;
 		private String _Sucursal = null;
